@@ -6,7 +6,7 @@ using UnityEngine;
 PlayerPrefs.SetInt ("levelno", int.Parse (args[0]));
 PlayerPrefs.SetInt ("unlocklevelno", int.Parse (args[1]));
 Time.timeScale = 1;
-var script = new GameCompleteScript { generalcontrols = new GameObject (), LevelCompDialog = new GameObject (), LevelFailDialog = new GameObject () };
+var script = new GameCompleteScript { generalcontrols = new GameObject (), LevelCompDialog = new GameObject (), LevelFailDialog = new GameObject (), TimeUpDialog = new GameObject () };
 foreach (var name in args[2..])
 	if (script.GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (script, null) is IEnumerator coroutine)
 		while (coroutine.MoveNext ()) {}

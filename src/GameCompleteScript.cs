@@ -68,7 +68,7 @@ public class GameCompleteScript : MonoBehaviour {
 			generalcontrols.SetActive(false);
 			ChartBoostAndroid.showInterstitial(null);
 			Debug.Log ("Time up");
-			LevelFailDialog.SetActive (true);
+			TimeUpDialog.SetActive (true);
 			Time.timeScale = 0;
 			done = true;
 		}

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 namespace UnityEngine {
 	public class MonoBehaviour {}
 	public class GameObject {
-		public bool activeSelf = true;
-		public void SetActive (bool value) { activeSelf = value; }
+		public void SetActive (bool value) {}
 	}
 	public static class Debug {
 		public static void Log (object message) { System.Console.WriteLine (message); }
